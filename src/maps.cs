@@ -1,0 +1,7 @@
+using System.Activities;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+
+namespace UiPath
+{
+}
